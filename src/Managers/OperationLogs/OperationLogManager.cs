@@ -30,7 +30,7 @@ namespace Garretor.Dispenser.Managers.OperationLogs
             // the entry is saved as "Anonymous".
             if (GlobalUserManager.Instance != null && GlobalUserManager.Instance.CurrentUserInfo != null)
             {
-                await _repository.InsertAsync(new OperationLogEntity { ContentCN = contentCN, ContentEN = contentEN, Username = GlobalUserManager.Instance?.CurrentUserInfo?.Username! });
+                await _repository.InsertAsync(new OperationLogEntity { ContentCN = contentCN, ContentEN = contentEN, Username = GlobalUserManager.Instance.CurrentUserInfo.Username });
             }
             else
             {
